@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public partial class SimpleForceMove : MonoBehaviour
+{
+    public SimpleForceMove()
+    {
+        // A default scaler of 1 passes the raw axis value, from -1 to 1, as force.
+        this.scaler = 1f;
+    }
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        // Needs a Rigidbody2D on the same object, or rb2 stays null in Update.
+        this.rb2 = this.GetComponent<Rigidbody2D>();
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        var deltaX = this.scaler * Input.GetAxis("Horizontal");
+        var deltaY = this.scaler * Input.GetAxis("Vertical");
+
+        // The force is added once per rendered frame, not once per physics step.
+        this.rb2.AddForce(new Vector2(deltaX, deltaY));
+    }
+}
