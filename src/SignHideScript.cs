@@ -2,6 +2,8 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 public partial class SignHideScript : MonoBehaviour
 {
+    public GameObject sign;
+
     // Start is called before the first frame update
     void Start()
     {

@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class SimpleForceMove : MonoBehaviour
 {
+    public float scaler;
+    private Rigidbody2D rb2;
+
     public SimpleForceMove()
     {
         // A default scaler of 1 passes the raw axis value, from -1 to 1, as force.

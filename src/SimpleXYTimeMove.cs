@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class SimpleXYTimeMove : MonoBehaviour
 {
+    public float scaler;
+
     // Start is called before the first frame update
     void Start()
     {
