@@ -21,7 +21,7 @@ Input.axes["Vertical"] = float.Parse(args[1]);
 Input.keyDown = args.Contains("R") ? KeyCode.R : null;
 Time.deltaTime = 0.5f;
 player.SendMessage("Update");
-Console.WriteLine($"{body.totalForce} {player.transform.position}");
+Console.WriteLine($"force: {body.totalForce}, position: {player.transform.position}");
 
 foreach (var trigger in scene[1..])
 {
