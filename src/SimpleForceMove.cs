@@ -14,17 +14,16 @@ public partial class SimpleForceMove : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        // Needs a Rigidbody2D on the same object, or rb2 stays null in Update.
+        // Needs a Rigidbody2D on the same object, or rb2 stays null in FixedUpdate.
         this.rb2 = this.GetComponent<Rigidbody2D>();
     }
 
-    // Update is called once per frame
-    void Update()
+    // FixedUpdate is called once per physics step
+    void FixedUpdate()
     {
         var deltaX = this.scaler * Input.GetAxis("Horizontal");
         var deltaY = this.scaler * Input.GetAxis("Vertical");
 
-        // The force is added once per rendered frame, not once per physics step.
         this.rb2.AddForce(new Vector2(deltaX, deltaY));
     }
 }

@@ -20,6 +20,7 @@ Input.axes["Horizontal"] = float.Parse(args[0]);
 Input.axes["Vertical"] = float.Parse(args[1]);
 Input.keyDown = args.Contains("R") ? KeyCode.R : null;
 Time.deltaTime = 0.5f;
+player.SendMessage("FixedUpdate");
 player.SendMessage("Update");
 Console.WriteLine($"force: {body.totalForce}, position: {player.transform.position}");
 

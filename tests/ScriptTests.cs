@@ -15,10 +15,11 @@ public class ScriptTests
         Input.axes["Horizontal"] = 1;
         Input.axes["Vertical"] = -0.5f;
         Time.deltaTime = 0.5f;
+        player.SendMessage("FixedUpdate");
         player.SendMessage("Update");
         Input.keyDown = KeyCode.R;
         player.SendMessage("Update");
-        Assert.Equal(new Vector2(2, -1), body.totalForce);
+        Assert.Equal(new Vector2(1, -0.5f), body.totalForce);
         Assert.Equal(new Vector3(3, -1.25f, 0), player.transform.position);
         Assert.Equal(Quaternion.identity, player.transform.rotation);
     }
