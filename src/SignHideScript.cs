@@ -17,7 +17,7 @@ public partial class SignHideScript : MonoBehaviour
 
     private void OnTriggerEnter2D(Collider2D collision)
     {
-        // sign comes from the other part of this class; any collider entering hides it.
+        // sign is set in the Inspector; any collider entering hides it.
         this.sign.SetActive(false);
     }
 }
