@@ -1,6 +1,6 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
-public partial class SignHideScript : MonoBehaviour
+public class SignHideScript : MonoBehaviour
 {
     public GameObject sign;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class SimpleForceMove : MonoBehaviour
+public class SimpleForceMove : MonoBehaviour
 {
     public float scaler;
     private Rigidbody2D rb2;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class SimpleXYTimeMove : MonoBehaviour
+public class SimpleXYTimeMove : MonoBehaviour
 {
     public float scaler;
 
