@@ -2,14 +2,9 @@ using UnityEngine;
 
 public class SimpleForceMove : MonoBehaviour
 {
-    public float scaler;
+    // A default scaler of 1 passes the raw axis value, from -1 to 1, as force.
+    public float scaler = 1f;
     private Rigidbody2D rb2;
-
-    public SimpleForceMove()
-    {
-        // A default scaler of 1 passes the raw axis value, from -1 to 1, as force.
-        this.scaler = 1f;
-    }
 
     // Start is called before the first frame update
     void Start()
